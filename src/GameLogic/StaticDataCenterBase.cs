@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class StaticDataCenterBase : MonoBehaviour 
+{	
+	public virtual void Clear()
+	{
+		Debug.Log("StaticDataCenterBase is initialized.");
+	}
+	
+	public virtual void	Init()
+	{
+		Debug.Log("StaticDataCenterBase is initialized.");
+	}
+	
+	public virtual object[] CreateArray(int arrayNum)
+	{
+		return null;
+	}
+}
